@@ -1,10 +1,10 @@
-// Stand-ins for the Unity engine and the Play service, so the scripts run from the console.
+// Stand-ins for the Unity engine and the Play service.
 namespace UnityEngine {
 	public class MonoBehaviour { public GameObject gameObject; }
 	public class GameObject : System.Collections.Generic.List<MonoBehaviour> {
-		public T AddComponent<T>() where T : MonoBehaviour, new() { var c = new T(); c.gameObject = this; Add(c); return c; }
+		public T AddComponent<T>() where T : MonoBehaviour, new() { var component = new T { gameObject = this }; Add(component); return component; }
 		public void SendMessage(string methodName) {
-			foreach (var c in ToArray()) c.GetType().GetMethod(methodName, System.Type.EmptyTypes)?.Invoke(c, null);
+			foreach (var component in this) component.GetType().GetMethod(methodName, System.Type.EmptyTypes)?.Invoke(component, null);
 		}
 	}
 	public struct Rect { public Rect(float x, float y, float width, float height) { } }
