@@ -1,5 +1,3 @@
-using SF = UnityEngine;
-
 #pragma warning disable 219, 414
 [System.Serializable]
 public partial class SimpleMeshCombine : UnityEngine.MonoBehaviour {
